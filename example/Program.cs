@@ -1,7 +1,7 @@
-// Plays the game script's part: logs each command-line argument at each level.
+// Plays the game script's part.
 foreach (string arg in args)
 {
-    AndroidLog.Info(arg);
-    AndroidLog.Warning("Example", arg);
-    AndroidLog.Error(arg);
+	AndroidLog.Info(arg);
+	AndroidLog.Warning("Example", arg);
+	AndroidLog.Error(arg);
 }

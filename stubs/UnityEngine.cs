@@ -5,60 +5,60 @@ using static System.Reflection.BindingFlags;
 
 namespace UnityEngine
 {
-    public class MonoBehaviour
-    {
-    }
+	public class MonoBehaviour
+	{
+	}
 
-    public class AndroidJavaObject
-    {
-        protected Type type;
-        object target;
+	public class AndroidJavaObject
+	{
+		protected Type type;
+		object target;
 
-        public AndroidJavaObject(object target)
-        {
-            this.target = target;
-            type = target?.GetType();
-        }
+		public AndroidJavaObject(object target)
+		{
+			this.target = target;
+			type = target?.GetType();
+		}
 
-        public T Call<T>(string methodName, params object[] args)
-        {
-            return (T)type.InvokeMember(methodName, Public | Instance | InvokeMethod, null, target, args);
-        }
+		public T Call<T>(string methodName, params object[] args)
+		{
+			return (T)type.InvokeMember(methodName, Public | Instance | InvokeMethod, null, target, args);
+		}
 
-        public T CallStatic<T>(string methodName, params object[] args)
-        {
-            return (T)type.InvokeMember(methodName, Public | Static | InvokeMethod, null, null, args);
-        }
+		public T CallStatic<T>(string methodName, params object[] args)
+		{
+			return (T)type.InvokeMember(methodName, Public | Static | InvokeMethod, null, null, args);
+		}
 
-        public T GetStatic<T>(string fieldName)
-        {
-            return (T)(object)new AndroidJavaObject(type.InvokeMember(fieldName, Public | Static | GetField, null, null, null));
-        }
-    }
+		public T GetStatic<T>(string fieldName)
+		{
+			return (T)(object)new AndroidJavaObject(type.InvokeMember(fieldName, Public | Static | GetField, null, null, null));
+		}
+	}
 
-    public class AndroidJavaClass : AndroidJavaObject
-    {
-        public AndroidJavaClass(string className) : base(null)
-        {
-            // Throws at once for a class this file does not define, as a device does.
-            type = Type.GetType(className, true);
-        }
-    }
+	public class AndroidJavaClass : AndroidJavaObject
+	{
+		public AndroidJavaClass(string className) : base(null)
+		{
+			// Throws at once for a class this file does not define, as a device does.
+			type = Type.GetType(className, true);
+		}
+	}
 }
 
 namespace android.util
 {
-    public class Log
-    {
-        public static int i(string tag, string msg) { return Print("I", tag, msg); }
-        public static int w(string tag, string msg) { return Print("W", tag, msg); }
-        public static int e(string tag, string msg) { return Print("E", tag, msg); }
+	public class Log
+	{
+		public static int i(string tag, string msg) { return Print("I", tag, msg); }
+		public static int w(string tag, string msg) { return Print("W", tag, msg); }
+		public static int e(string tag, string msg) { return Print("E", tag, msg); }
 
-        static int Print(string level, string tag, string msg)
-        {
-            string line = level + "/" + tag + ": " + msg;
-            Console.WriteLine(line);
-            return line.Length;
-        }
-    }
+		static int Print(string level, string tag, string msg)
+		{
+			string line = level + "/" + tag + ": " + msg;
+			Console.WriteLine(line);
+			return line.Length;
+		}
+	}
 }
