@@ -1,6 +1,7 @@
 // Stand-in for Unity and the Android device: only what the plug-ins call, each Java class
 // they reach being the C# class of the same full name here.
 using System;
+using System.Globalization;
 using static System.Reflection.BindingFlags;
 
 namespace UnityEngine
@@ -59,6 +60,30 @@ namespace android.util
 			string line = level + "/" + tag + ": " + msg;
 			Console.WriteLine(line);
 			return line.Length;
+		}
+	}
+}
+
+namespace com.unity3d.player
+{
+	public class UnityPlayer
+	{
+		public static UnityPlayerActivity currentActivity = new UnityPlayerActivity();
+	}
+
+	// The game's activity; the device locale is the current culture, and what it lacks is "".
+	public class UnityPlayerActivity
+	{
+		public string getLanguage()
+		{
+			CultureInfo locale = CultureInfo.CurrentCulture;
+			return locale.Name == "" ? "" : locale.TwoLetterISOLanguageName;
+		}
+
+		public string getCountry()
+		{
+			CultureInfo locale = CultureInfo.CurrentCulture;
+			return locale.Name == "" || locale.IsNeutralCulture ? "" : new RegionInfo(locale.Name).TwoLetterISORegionName;
 		}
 	}
 }
